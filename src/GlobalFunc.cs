@@ -374,11 +374,11 @@ namespace BrareRen
             XmlElement root = document.DocumentElement;    //获得根结点
             XmlNodeList xmllist = document.SelectSingleNode("TestSetting").ChildNodes;//获取TestSetting节点的所有子节点
 
-            // Removing the current node while iterating the live ChildNodes list can skip the
-            // sibling that follows, so adjacent duplicates may survive one call. RemoveChild on
-            // the document element assumes the matched node's parent is the root, which holds here
-            // because the list comes from the "TestSetting" node.
-            foreach (XmlNode xmlnode in xmllist)
+            // A snapshot of the list is walked, so removing a node does not skip the sibling
+            // that follows and adjacent duplicates all go. RemoveChild on the document element
+            // assumes the matched node's parent is the root, which holds here because the list
+            // comes from the "TestSetting" node.
+            foreach (XmlNode xmlnode in xmllist.Cast<XmlNode>().ToList())
             {
                 XmlElement xmlele = (XmlElement)xmlnode;
                 if (xmlele.Name.Equals(node))//如果节点名称为node则删除
@@ -601,6 +601,11 @@ namespace BrareRen
             else return false;
         }
 
+        public static bool ReadConfigBool(string Section, string KeyName, bool value)
+        {
+            return ReadConfigBool(Section, KeyName, value ? 1 : 0);
+        }
+
         /// <summary>
         /// 存储Ini文件形式bool的配置文件
         /// </summary>
@@ -795,9 +800,9 @@ namespace BrareRen
             {
                 if (keyvalue != "")
                 {
-                    // Split('=') cuts at every '=', so a value that itself contains '=' keeps only
-                    // the text before its first '='. An entry with no '=' makes index 1 throw.
-                    String[] sectionkeyvalue = keyvalue.Split('='); //获取键和值的数组  
+                    // Split at the first '=' only, so a value that itself contains '=' is kept
+                    // whole. An entry with no '=' makes index 1 throw.
+                    String[] sectionkeyvalue = keyvalue.Split(new char[] { '=' }, 2); //获取键和值的数组  
                     sc.keyname = sectionkeyvalue[0];
                     sc.value = sectionkeyvalue[1];
                     testItemList.Add(sc);

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -12,7 +13,7 @@ namespace BrareRen
         private const string FpDll = "QuatedorFpTestApi.dll";
 
         //程序所在目录, 以分隔符结尾
-        public static readonly string CurrentPath = AppDomain.CurrentDomain.BaseDirectory;
+        public static readonly string CurrentPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
         [DllImport("user32.dll")]
         public static extern bool PostMessage(IntPtr hWnd, int msg, int wParam, int lParam);

@@ -9,6 +9,7 @@
 
 /* Mono's embedding API, exported by the running mono. */
 extern void *mono_get_root_domain(void);
+extern void *mono_domain_get(void);
 extern void *mono_thread_attach(void *domain);
 extern void *mono_image_loaded(const char *name);
 extern void *mono_class_from_name(void *image, const char *name_space, const char *name);
@@ -16,8 +17,17 @@ extern void *mono_class_get_method_from_name(void *klass, const char *name, int 
 extern void *mono_runtime_invoke(void *method, void *obj, void **params, void **exc);
 
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
-static void *post_method;
+static void *post_method, *window_domain;
 static intptr_t notify_window;
+
+/* Threads of the program post in their own application domain, which is remembered for the
+ * threads of the device side. */
+static void enter_domain(void)
+{
+    void *domain = mono_domain_get();
+    if (domain) window_domain = domain;
+    else mono_thread_attach(window_domain ? window_domain : mono_get_root_domain());
+}
 
 /* PostMessage with pointer-sized parameters, as the sensor library posts pointers. */
 int PostMessageW(void *hwnd, unsigned msg, intptr_t wparam, intptr_t lparam)
@@ -27,7 +37,7 @@ int PostMessageW(void *hwnd, unsigned msg, intptr_t wparam, intptr_t lparam)
     void *args[4] = { &h, &m, &w, &l };
     void *exc = 0;
     if (!hwnd) return 0;
-    mono_thread_attach(mono_get_root_domain());
+    enter_domain();
     pthread_mutex_lock(&lock);
     if (!post_method) {
         void *image = mono_image_loaded("System.Windows.Forms");
@@ -50,6 +60,7 @@ int PostMessage(void *hwnd, int msg, int wparam, int lparam)
 void *RegisterDeviceNotification(void *hwnd, void *filter, int flags)
 {
     notify_window = (intptr_t)hwnd;
+    enter_domain();
     return &notify_window;
 }
 

@@ -97,6 +97,21 @@ namespace QuatedorFpTest.Tests
             }
         }
 
+        /// <summary>Opens the main window without waiting, for a dialog that its start shows.</summary>
+        public void OpenLater()
+        {
+            Ui.Post(() => { maintestform form = new maintestform(); form.Show(); Form = form; });
+        }
+
+        /// <summary>Scans a code into the scan box and starts a run; returns the verdict line.</summary>
+        public string Run(string code)
+        {
+            File.Delete(Dir + "testLog.txt");
+            Ui.Do(() => { Ui.Field<TextBox>(Form, "textBox_ScanCode").Text = code; });
+            ClickStart();
+            return Result();
+        }
+
         /// <summary>Writes "Section.Key=value" lines into an INI file.</summary>
         public static void Set(string file, string settings)
         {

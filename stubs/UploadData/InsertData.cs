@@ -11,7 +11,7 @@ namespace UploadData
 {
     public class InsertData
     {
-        private static readonly string DbPath = AppDomain.CurrentDomain.BaseDirectory + "UploadData.db";
+        private static readonly string DbPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UploadData.db");
 
         private static SqliteConnection Open()
         {

@@ -86,6 +86,8 @@ namespace QuatedorFpTest.Tests
             File.WriteAllText(Dir + "Module.ini", "[Device]\nConnected=1\nChipId=CHIP0001\nFwVersion=V9.9\n[Press]\nComes=1\nWaitMs=300\n");
             Set(Dir + "AppConfig.ini", settings);
             Set(Dir + "Module.ini", module);
+            // the module watcher sees the new file before a window registers for its changes
+            Thread.Sleep(400);
             foreach (string file in new[] { "FinalTestResult.txt", "testLog.txt" })
             {
                 File.Delete(Dir + file);

@@ -11,11 +11,12 @@ namespace QuatedorFpTest.Tests
             "ScanCode.BarCodeHeadChar=QF\nDatabase.IsScanATestBEnabled=1\nDatabase.DetectPreviousStationEnabled=1\nDatabase.UploadToDatabaseEnabled=1\n";
         private static readonly string Db = Station.Dir + "UploadData.db";
 
-        private static string Query(string sql)
+        private static string Query(string sql, params string[] values)
         {
             using (SqliteConnection conn = new SqliteConnection("Data Source=" + Db))
             using (SqliteCommand cmd = new SqliteCommand(sql, conn))
             {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
                 conn.Open();
                 return string.Join(";", cmd.ExecuteScalar());
             }
@@ -38,7 +39,7 @@ namespace QuatedorFpTest.Tests
                 Assert.Contains("Detect previous station failed!", station.Log);
                 Assert.Contains("No previous station record for QF0000000001", station.Log);
 
-                Query("INSERT INTO PreviousStation VALUES('QF0000000001', 'Pass')");
+                Query("INSERT INTO PreviousStation VALUES(@p0, @p1)", "QF0000000001", "Pass");
                 Station.Set(Station.Dir + "Module.ini", "Fail.GpioTest2=F03");
                 Assert.Equal("result=Fail", station.Run("QF0000000001"));
                 Assert.Contains("Detect previous station ok", station.Log);
@@ -46,13 +47,13 @@ namespace QuatedorFpTest.Tests
                 Assert.Contains("Save QRCode and ChipID ok", station.Log);
                 Assert.Equal("QF0000000001|CHIP0001|Fail|F03", Query("SELECT Barcode || '|' || ChipId || '|' || TestResult || '|' || ErrInfo FROM TestRecord"));
                 Assert.Equal(14, Query("SELECT EndTime FROM TestRecord").Length);
-                Assert.Equal("CHIP0001", Query("SELECT ChipId FROM CodeBinding WHERE Barcode = 'QF0000000001'"));
+                Assert.Equal("CHIP0001", Query("SELECT ChipId FROM CodeBinding WHERE Barcode = @p0", "QF0000000001"));
                 string[] csv = File.ReadAllLines(Station.Dir + "TestResult/TestResult_FTFS01.csv");
                 Assert.Equal(2, csv.Length);
                 Assert.StartsWith("QF0000000001,CHIP0001,Fail,F03,", csv[1]);
 
                 // the same chip under another code is scan A test B
-                Query("INSERT INTO PreviousStation VALUES('QF0000000002', 'Pass')");
+                Query("INSERT INTO PreviousStation VALUES(@p0, @p1)", "QF0000000002", "Pass");
                 Assert.Equal("result=Fail", station.Run("QF0000000002"));
                 Assert.Contains("Is scan A test B", station.Log);
                 Assert.Contains("Chip ID CHIP0001 is bound to barcode QF0000000001", station.Log);

@@ -601,6 +601,13 @@ namespace BrareRen
             else return false;
         }
 
+        /// <summary>
+        /// 读取Ini文件形式bool的配置文件
+        /// </summary>
+        /// <param name="Section"></param>
+        /// <param name="KeyName"></param>
+        /// <param name="value"></param>
+        /// <returns></returns>
         public static bool ReadConfigBool(string Section, string KeyName, bool value)
         {
             return ReadConfigBool(Section, KeyName, value ? 1 : 0);

@@ -693,6 +693,7 @@ namespace BrareRen
             if (keyData == Keys.Space)
             {
                 testbtn_Click(new object(), new System.EventArgs());
+                return true;
             }
 
             //重新登录MES

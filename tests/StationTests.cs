@@ -33,13 +33,15 @@ namespace QuatedorFpTest.Tests
                 List<string> prompts = new List<string>();
                 File.WriteAllText(Station.Dir + "MachineSetting/TestSetFS01.ini", "[TestOption]\nCountdownTime=9\n");
                 Station.Set(Station.Dir + "Module.ini", "Press.WaitMs=1500");
-                station.Key(Keys.Space);
+                bool handled = Ui.Do(() => (bool)Ui.Call(station.Form, "ProcessCmdKey", new Message(), Keys.Space));
                 while (!File.Exists(Station.Dir + "testLog.txt"))
                 {
                     prompts.Add(station.Text("pressInfo"));
                     Thread.Sleep(50);
                 }
                 Assert.Equal("result=Pass", station.Result());
+                // the key is handled there, so no space reaches the scan box
+                Assert.True(handled);
                 Assert.Contains(prompts, p => p.StartsWith("Press for test\nCount down: 9s"));
                 Assert.True(station.Ring.Testresult);
                 Assert.Equal(100, station.Ring.Progress);

@@ -588,6 +588,12 @@ namespace BrareRen
         {
             if (m_testModeList[m_testModeIndex] == "ManualTest")
             {
+                // A press during a run starts no second thread, so m_testThread stays the running
+                // test that closing the form aborts.
+                if (m_testThread != null && m_testThread.ThreadState.ToString() != "Stopped")
+                {
+                    return;
+                }
                 this.testbtn.Load(FpSensorTest.CurrentPath + "skin\\stop.png");
                 m_testThread = new Thread(new ThreadStart(ManualTest));
                 m_testThread.Start();

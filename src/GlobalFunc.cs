@@ -119,25 +119,26 @@ namespace BrareRen
             // Copies the file byte for byte. The target is created or truncated. A single Read
             // call returns count bytes, which may be fewer than the length; only the bytes
             // actually read are written.
-            FileStream fs = new FileStream(oldpath, FileMode.Open, FileAccess.Read);
-            FileStream saveimg = new FileStream(newpath, FileMode.Create, FileAccess.Write);
-            //取得要读取文件的大小
+            // The using blocks close both streams on the error path too.
+            using (FileStream fs = new FileStream(oldpath, FileMode.Open, FileAccess.Read))
+            using (FileStream saveimg = new FileStream(newpath, FileMode.Create, FileAccess.Write))
+            {
+                //取得要读取文件的大小
             
-            long numBytes = fs.Length;
+                long numBytes = fs.Length;
 
-            //定义byte数组，以存放图片
-            byte[] imgBytes = new byte[numBytes]; //--numBytes bytes
-            //读取文件
-            count = fs.Read(imgBytes, 0, imgBytes.Length);
-            //保存
-            saveimg.Write(imgBytes, 0, count);
+                //定义byte数组，以存放图片
+                byte[] imgBytes = new byte[numBytes]; //--numBytes bytes
+                //读取文件
+                count = fs.Read(imgBytes, 0, imgBytes.Length);
+                //保存
+                saveimg.Write(imgBytes, 0, count);
             
-            // Streams are closed only on the normal path. An exception between open and close
-            // leaves the handles open until finalization.
-            fs.Close();
-            saveimg.Close();
-            fs.Dispose();
-            saveimg.Dispose();
+                fs.Close();
+                saveimg.Close();
+                fs.Dispose();
+                saveimg.Dispose();
+            }
         }
         /// <summary>
         /// 输出信息到RichTextBox
@@ -467,11 +468,11 @@ namespace BrareRen
             {
                 StreamReader file = new StreamReader(mpathjson);
                 String json = file.ReadToEnd();
+                file.Close();
                 dynamic dynObj = JsonConvert.DeserializeObject(json);
                 // Assigning a JValue to string through dynamic relies on Json.NET's conversion. A
-                // missing item gives null. The reader is not closed on the error path.
+                // missing item gives null. The reader is closed before the lookup that may throw.
                 result = dynObj[key][item];
-                file.Close();
             }
             catch (Exception ex)
             {
@@ -494,11 +495,11 @@ namespace BrareRen
             {
                 StreamReader file = new StreamReader(mpathjson);
                 String json = file.ReadToEnd();
+                file.Close();
                 dynamic dynObj = JsonConvert.DeserializeObject(json);
                 // The file is rewritten in indented form, so the original layout is not kept. A
                 // missing key object throws and is logged, and the file is left untouched.
                 dynObj[key][item] = value;
-                file.Close();
                 String output = JsonConvert.SerializeObject(dynObj, Newtonsoft.Json.Formatting.Indented);
                 // The reader is closed before this write so the file is not still held open when
                 // it is overwritten.
@@ -523,6 +524,7 @@ namespace BrareRen
             {
                 StreamReader file = new StreamReader(mpathjson);
                 String json = file.ReadToEnd();
+                file.Close();
                 dynamic dynObj = JsonConvert.DeserializeObject(json);
                 JObject testasciirow = dynObj[key];
                 foreach (KeyValuePair<String, JToken> pair in testasciirow)
@@ -531,7 +533,6 @@ namespace BrareRen
                     itemvalue.Add(String.Format("{0}", pair.Value));
                     count++;
                 }
-                file.Close();
             }
             catch (Exception ex)
             {

@@ -91,6 +91,8 @@ namespace BrareRen
                 // form keeps the returned handle so the notification is registered only once and
                 // can be unregistered when the form closes.
                 m_hDevNotify = FpSensorTest.RegisterDeviceNotification(windowHandle, devBroadcastDeviceInterfaceBuffer, 0);
+                // The filter is read only during the call, so its buffer is freed at once.
+                Marshal.FreeHGlobal(devBroadcastDeviceInterfaceBuffer);
             }
         }
 
@@ -772,7 +774,17 @@ namespace BrareRen
                         }
 
                         System.IO.FileStream fs = new System.IO.FileStream(ImageFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                        showpic.Image = System.Drawing.Image.FromStream(fs);
+                        // An image from a stream needs that stream while it lives, so a copy is
+                        // shown and the stream can be closed. The previous image is released.
+                        Image previous = showpic.Image;
+                        using (Image image = System.Drawing.Image.FromStream(fs))
+                        {
+                            showpic.Image = new Bitmap(image);
+                        }
+                        if (previous != null)
+                        {
+                            previous.Dispose();
+                        }
                         fs.Close();
                         fs.Dispose();
 

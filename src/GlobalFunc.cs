@@ -526,8 +526,8 @@ namespace BrareRen
                 String json = file.ReadToEnd();
                 file.Close();
                 dynamic dynObj = JsonConvert.DeserializeObject(json);
-                JObject testasciirow = dynObj[key];
-                foreach (KeyValuePair<String, JToken> pair in testasciirow)
+                JObject keyObject = dynObj[key];
+                foreach (KeyValuePair<String, JToken> pair in keyObject)
                 {
                     itemkey.Add(String.Format("{0}", pair.Key));
                     itemvalue.Add(String.Format("{0}", pair.Value));

@@ -113,9 +113,9 @@ namespace BrareRen
 
             if (m_moduleFactory.ToLower() == "jalnotia")
             {
-                bool isphonetested = GlobalFunc.ReadConfigBool("MES", "MesOnlineEnabled", false);
+                bool mesOnlineEnabled = GlobalFunc.ReadConfigBool("MES", "MesOnlineEnabled", false);
 
-                if (isphonetested)
+                if (mesOnlineEnabled)
                 {
                     MesUserInput userInput = new MesUserInput();
                     if (userInput.ShowDialog() == DialogResult.OK)
@@ -794,8 +794,8 @@ namespace BrareRen
                 case WM_SHOW_NGCODE:
                     {
                         IntPtr dataPtr = m.WParam;
-                        string sDate = Marshal.PtrToStringUni(dataPtr);
-                        NGCodeText.Text = sDate;
+                        string ngCode = Marshal.PtrToStringUni(dataPtr);
+                        NGCodeText.Text = ngCode;
                         break;
                     }
 
@@ -804,11 +804,11 @@ namespace BrareRen
                         // The press prompt text comes in LParam, unlike the other string messages,
                         // which use WParam.
                         IntPtr dataPtr = m.LParam;
-                        string sDate = Marshal.PtrToStringUni(dataPtr);
-                        pressInfo.Text = sDate;
+                        string pressText = Marshal.PtrToStringUni(dataPtr);
+                        pressInfo.Text = pressText;
                         // Any non-blank text from the library is replaced by the fixed prompt.
                         // Blank text clears the label.
-                        if (sDate.Trim(new char[] { ' ' }) != "")
+                        if (pressText.Trim(new char[] { ' ' }) != "")
                         {
                             pressInfo.Text = "Press for test";
                         }
@@ -836,8 +836,8 @@ namespace BrareRen
                         {
                             pressInfo.Text = "Press for test";
                         }
-                        string ss = string.Format("\nCount down: {0}s", m_currentTimeCount);
-                        pressInfo.Text += ss;
+                        string countdown = string.Format("\nCount down: {0}s", m_currentTimeCount);
+                        pressInfo.Text += countdown;
                         m_timer.Start();
                         break;
                     }
@@ -884,8 +884,8 @@ namespace BrareRen
                 case WM_FW_VERSION:
                     {
                         IntPtr dataPtr = m.WParam;
-                        string sDate = Marshal.PtrToStringUni(dataPtr);
-                        fwInfo.Text = "FW: " + sDate;
+                        string fwVersion = Marshal.PtrToStringUni(dataPtr);
+                        fwInfo.Text = "FW: " + fwVersion;
                         break;
                     }
 
@@ -922,18 +922,18 @@ namespace BrareRen
         /// </summary>
         public void ShowRecv(object source, ElapsedEventArgs e)
         {
-            string ss = string.Format("\nCount down: {0}s", m_currentTimeCount);
+            string countdown = string.Format("\nCount down: {0}s", m_currentTimeCount);
             m_currentTimeCount--;
             this.Invoke(new EventHandler((inner_Sender, inner_e) =>
             {
                 // The old suffix is cut by its own length and the new one is appended. For
                 // example, "Press for test\nCount down: 6s" becomes "...5s". Going from 10 to 9
                 // still works, because the suffix is measured before the decrement.
-                if (pressInfo.Text.Length > ss.Length)
+                if (pressInfo.Text.Length > countdown.Length)
                 {
-                    pressInfo.Text = pressInfo.Text.Remove(pressInfo.Text.Length - ss.Length, ss.Length);
-                    ss = string.Format("\nCount down: {0}s", m_currentTimeCount);
-                    pressInfo.Text += ss;
+                    pressInfo.Text = pressInfo.Text.Remove(pressInfo.Text.Length - countdown.Length, countdown.Length);
+                    countdown = string.Format("\nCount down: {0}s", m_currentTimeCount);
+                    pressInfo.Text += countdown;
                 }
             }));
         }
@@ -1003,11 +1003,11 @@ namespace BrareRen
                 if (m_bScanCodeEnabled && scanCodeCheck)
                 {
                     FpSensorTest.FP_GetQRCode(textBox_ScanCode.Text);
-                    string scandate = textBox_ScanCode.Text;
+                    string scanCode = textBox_ScanCode.Text;
                     // The length is checked first, so Substring only runs on a code of the
                     // configured length. The configured filter must not be longer than SNLength,
                     // or Substring throws.
-                    if (scandate.Length != scanCodeLength)
+                    if (scanCode.Length != scanCodeLength)
                     {
                         GlobalFunc.OutMsg(showinfo, "SNLength mismatch!", Color.FromArgb(250, 0, 0));
                         return false;
@@ -1015,7 +1015,7 @@ namespace BrareRen
                     if (scanCodeFilter != "")
                     {
                         // The filter is a prefix that is matched exactly and is case-sensitive.
-                        string headString = scandate.Substring(0, scanCodeFilter.Length);
+                        string headString = scanCode.Substring(0, scanCodeFilter.Length);
                         if (headString != scanCodeFilter)
                         {
                             GlobalFunc.OutMsg(showinfo, "SNFilter mismatch!", Color.FromArgb(250, 0, 0));
@@ -1042,15 +1042,15 @@ namespace BrareRen
                 if (m_bScanCodeEnabled && scanCodeCheck)
                 {
                     FpSensorTest.FP_GetQRCode(textBox_ScanCode.Text);
-                    string scandate = textBox_ScanCode.Text;
-                    if (scandate.Length != scanCodeLength)
+                    string scanCode = textBox_ScanCode.Text;
+                    if (scanCode.Length != scanCodeLength)
                     {
                         GlobalFunc.OutMsg(showinfo, "BarCodeLength mismatch!", Color.FromArgb(250, 0, 0));
                         return false;
                     }
                     if (scanCodeFilter != "")
                     {
-                        string headString = scandate.Substring(0, scanCodeFilter.Length);
+                        string headString = scanCode.Substring(0, scanCodeFilter.Length);
                         if (headString != scanCodeFilter)
                         {
                             GlobalFunc.OutMsg(showinfo, "BarCodeHeadChar mismatch!", Color.FromArgb(250, 0, 0));
@@ -1062,8 +1062,8 @@ namespace BrareRen
 
                 string errstr = "";
                 UploadData.InsertData insertdata = new UploadData.InsertData();
-                bool bChecktimes = GlobalFunc.ReadConfigBool("Database", "IsScanATestBEnabled", false);
-                if (bChecktimes)
+                bool bScanATestBEnabled = GlobalFunc.ReadConfigBool("Database", "IsScanATestBEnabled", false);
+                if (bScanATestBEnabled)
                 {
                     StringBuilder chipId = new StringBuilder(50);
                     FpSensorTest.FP_GetSensorSN(chipId);
@@ -1080,8 +1080,8 @@ namespace BrareRen
                         GlobalFunc.OutMsg(showinfo, "Not scan A test B", Color.FromArgb(0, 150, 0));
                     }
                 }
-                bool bChecktimes1 = GlobalFunc.ReadConfigBool("Database", "DetectPreviousStationEnabled", false);
-                if (bChecktimes1)
+                bool bDetectPreviousStationEnabled = GlobalFunc.ReadConfigBool("Database", "DetectPreviousStationEnabled", false);
+                if (bDetectPreviousStationEnabled)
                 {
                     GlobalFunc.OutMsg(showinfo, "\nDetect previous station, please wait ...", Color.FromArgb(0, 0, 0));
                     // The error text from the previous-station query shares errstr with the scan

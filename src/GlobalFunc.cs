@@ -196,11 +196,11 @@ namespace BrareRen
             // = 127 and R = B = 50*255/150 = 85.
             float localcolorDiv15 = colorDiv * 1.5f;
             if (0.0f == localcolorDiv15) localcolorDiv15 = 1.0f;
-            int colorG = ((int)imgdata * 255) / localcolordiv;
+            int colorG = (imgdata * 255) / localcolordiv;
             // The (int) cast truncates the float. colorDiv = 1 gives 1.5, which becomes a divisor
             // of 1.
-            int colorR = ((int)imgdata * 255) / (int)localcolorDiv15;
-            int colorB = ((int)imgdata * 255) / (int)localcolorDiv15;
+            int colorR = (imgdata * 255) / (int)localcolorDiv15;
+            int colorB = (imgdata * 255) / (int)localcolorDiv15;
             // imgdata and the divisors are non-negative bytes, so only the upper clamp can take
             // effect. Both clamps keep FromArgb within 0..255, where it would otherwise throw.
             if (colorB > 255) colorB = 255; if (colorG > 255) colorG = 255; if (colorR > 255) colorR = 255;
@@ -208,8 +208,7 @@ namespace BrareRen
             
             // FromArgb takes (red, green, blue). colorB is passed as the red component and colorR
             // as the blue one; the two are equal, so the result is the same either way.
-            Color newcolor = Color.FromArgb(colorB, colorG, colorR);            
-            return newcolor;
+            return Color.FromArgb(colorB, colorG, colorR);
         }
 
 
@@ -240,8 +239,7 @@ namespace BrareRen
             XElement xes2 = xes1.Element(value);
 
             // Convert.ToInt32 throws FormatException on text that is not an integer.
-            int result = Convert.ToInt32(xes2.Value);
-            return result;
+            return Convert.ToInt32(xes2.Value);
         }
 
         /// <summary>
@@ -259,8 +257,7 @@ namespace BrareRen
 
             // Parsing uses the current culture, so a file written on a machine with a comma
             // decimal separator may not parse on one that uses a dot.
-            double result = Convert.ToDouble(xes2.Value);
-            return result;
+            return Convert.ToDouble(xes2.Value);
         }
         /// <summary>
         /// 读取xml文件形式的配置文件,读取string型数据
@@ -275,8 +272,7 @@ namespace BrareRen
             XElement xes = xdos.Root;
             XElement xes1 = xes.Element(key);//获得根下的key结点
             XElement xes2 = xes1.Element(value);//获得value结点
-            string result = xes2.Value;//获得结点内容
-            return result;
+            return xes2.Value;//获得结点内容
         }
 
         /// <summary>
@@ -324,9 +320,7 @@ namespace BrareRen
         /// <param name="value"></param>
         public static void WritexmlInt(System.String key, System.String item, int value)
         {
-            String strvalue = Convert.ToString(value);
-
-            WritexmlString(key, item, strvalue);
+            WritexmlString(key, item, Convert.ToString(value));
         }
         /// <summary>
         /// 修改xml文件形式的配置文件double型数据
@@ -337,8 +331,7 @@ namespace BrareRen
         public static void WritexmlDouble(System.String key, System.String item, double value)
         {
             // Uses the current culture, matching the parse in readxmlDouble.
-            String strvalue = Convert.ToString(value);
-            WritexmlString(key, item, strvalue);
+            WritexmlString(key, item, Convert.ToString(value));
         }
 
         /// <summary>
@@ -440,8 +433,7 @@ namespace BrareRen
                     }
                 }
             }
-            string[] strr = (string[])list.ToArray(typeof(string));
-            return strr;
+            return (string[])list.ToArray(typeof(string));
         }
 
 

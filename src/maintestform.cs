@@ -406,7 +406,7 @@ namespace BrareRen
                 }));
                 if (FpSensorTest.FP_SensorInitial() == 0)
                 {
-                    circleProgramBar.Progress = (int)((float)item_id / (float)testCount * 100);
+                    circleProgramBar.Progress = (int)((float)item_id / testCount * 100);
                     foreach (string testStr in m_testDictionary.Keys)
                     {
                         bool flag = false;
@@ -444,11 +444,11 @@ namespace BrareRen
 
                             if (flag)
                             {
-                                circleProgramBar.Progress = (int)((float)item_id / (float)testCount * 100);
+                                circleProgramBar.Progress = (int)((float)item_id / testCount * 100);
                             }
                             else
                             {
-                                circleProgramBar.Progress = (int)((float)item_id / (float)testCount * 100);
+                                circleProgramBar.Progress = (int)((float)item_id / testCount * 100);
                                 circleProgramBar.Testresult = false;
                                 circleProgramBar.TopColor = Color.FromArgb(250, 0, 0);
                                 // The first failing item stops the run. Progress stays at the
@@ -460,7 +460,7 @@ namespace BrareRen
                 }
                 else
                 {
-                    circleProgramBar.Progress = (int)((float)item_id / (float)testCount * 100);
+                    circleProgramBar.Progress = (int)((float)item_id / testCount * 100);
                     circleProgramBar.Testresult = false;
                     circleProgramBar.TopColor = Color.FromArgb(250, 0, 0);
                     GlobalFunc.OutMsg(showinfo, "Sensorinitial NG", Color.FromArgb(250, 0, 0));
@@ -737,12 +737,10 @@ namespace BrareRen
             {
                 case WM_SHOWLOG:
                     {
-                        IntPtr intPtr = m.WParam;
                         // WParam points to a block whose first field is a pointer to a UTF-16
                         // string. The colour bytes r, g, b follow at offset 8, which matches the
                         // size of a 64-bit pointer.
-                        IntPtr ptr = Marshal.ReadIntPtr(intPtr);
-                        string msg = Marshal.PtrToStringUni(ptr);
+                        string msg = Marshal.PtrToStringUni(Marshal.ReadIntPtr(m.WParam));
                         IntPtr ptrcol = m.WParam + 8;
                         int r = Marshal.ReadByte(ptrcol);
                         int g = Marshal.ReadByte(ptrcol, 1);
@@ -793,9 +791,7 @@ namespace BrareRen
 
                 case WM_SHOW_NGCODE:
                     {
-                        IntPtr dataPtr = m.WParam;
-                        string ngCode = Marshal.PtrToStringUni(dataPtr);
-                        NGCodeText.Text = ngCode;
+                        NGCodeText.Text = Marshal.PtrToStringUni(m.WParam);
                         break;
                     }
 
@@ -803,8 +799,7 @@ namespace BrareRen
                     {
                         // The press prompt text comes in LParam, unlike the other string messages,
                         // which use WParam.
-                        IntPtr dataPtr = m.LParam;
-                        string pressText = Marshal.PtrToStringUni(dataPtr);
+                        string pressText = Marshal.PtrToStringUni(m.LParam);
                         pressInfo.Text = pressText;
                         // Any non-blank text from the library is replaced by the fixed prompt.
                         // Blank text clears the label.
@@ -876,16 +871,13 @@ namespace BrareRen
 
                 case WM_AUTO_TEST_TIMES:
                     {
-                        string stt = "Current test times: " + m.WParam.ToString();
-                        GlobalFunc.OutMsg(showinfo, stt, Color.FromArgb(0, 0, 250), 15);
+                        GlobalFunc.OutMsg(showinfo, "Current test times: " + m.WParam.ToString(), Color.FromArgb(0, 0, 250), 15);
                         break;
                     }
 
                 case WM_FW_VERSION:
                     {
-                        IntPtr dataPtr = m.WParam;
-                        string fwVersion = Marshal.PtrToStringUni(dataPtr);
-                        fwInfo.Text = "FW: " + fwVersion;
+                        fwInfo.Text = "FW: " + Marshal.PtrToStringUni(m.WParam);
                         break;
                     }
 

@@ -562,16 +562,16 @@ namespace BrareRen
             // set only a minimum width, so wider values are not cut; 300 with x2 gives "12c".
             switch (datatype)
             {
-                case 0:
+                case DATA_DEC:
                     strdata = String.Format("{0}", data); //datatype==0,deciaml string
                     break;
-                case 1:
+                case DATA_HEX_WORD:
                     strdata = String.Format("{0:x4}", data);
                     break;
-                case 2:
+                case DATA_HEX_BYTE:
                     strdata = String.Format("{0:x2}", data);
                     break;
-                case 3:
+                case DATA_HEX_DWORD:
                     strdata = String.Format("{0:x}", data);
                     break;
             }
